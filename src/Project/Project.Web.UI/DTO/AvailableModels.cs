@@ -1,0 +1,10 @@
+using System.Web;
+
+namespace DrasaZa.DTO
+{
+    public class AvailableModels
+    {
+        public int ModelID { get; set; }
+        public string MakeName { get; set; }
+    }
+}
