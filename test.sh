@@ -9,7 +9,7 @@ check / 'href="/Home/Autos"'
 check /Home/About 'Your application description page.'
 check /Home/Contact 'Your contact page.'
 check /Home/Autos '<option value="2">Ford</option>'
-check '/Home/GetAutoModelsByMake?makeID=1' '[{"ModelID":1,"MakeName":"Corolla"},{"ModelID":2,"MakeName":"Camry"}]'
+check '/Home/GetAutoModelsByMake?makeID=1' '[{"ModelID":1,"ModelName":"Corolla"},{"ModelID":2,"ModelName":"Camry"}]'
 check '/Home/GetAutoModelsByMake?makeID=9' '[]'
 kill $!
 nginx -p "$PWD" -c nginx.conf -s quit

@@ -44,7 +44,7 @@ namespace DrasaZa.Controllers
             {
                 AvailableModels available = new AvailableModels();
                 available.ModelID = item.ModelID;
-                available.MakeName = item.ModelName;
+                available.ModelName = item.ModelName;
                 models.Add(available);
 
             }

@@ -5,6 +5,6 @@ namespace DrasaZa.DTO
     public class AvailableModels
     {
         public int ModelID { get; set; }
-        public string MakeName { get; set; }
+        public string ModelName { get; set; }
     }
 }
