@@ -1,6 +1,6 @@
 using ValtaFen_AutoStore;
 using DrasaZa.DTO;
-using DrasaZa.Utilitiys;
+using DrasaZa.Utilities;
 using System.Collections.Generic;
 using System.Web.Mvc;
 

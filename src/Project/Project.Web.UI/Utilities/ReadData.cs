@@ -3,7 +3,7 @@ using System.Web;
 using ValtaFen_AutoStore;
 using ValtaFen_AutoStore.DataServices;
 
-namespace DrasaZa.Utilitiys
+namespace DrasaZa.Utilities
 {
     public class ReadData
     {
