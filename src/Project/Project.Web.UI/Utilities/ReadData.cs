@@ -11,14 +11,12 @@ namespace DrasaZa.Utilities
         
         public List<AutoMake> GetAutoMakeList()
         {
-            var makeList = read.GetAutoMakes();
-            return makeList;
+            return read.GetAutoMakes();
         }
 
         public List<AutoModel> GetModelsByMake(int makeID)
         {
-            var modelList = read.GetAutoModelsByMake(makeID);
-            return modelList;
+            return read.GetAutoModelsByMake(makeID);
         }
     }
 }
